@@ -13,6 +13,7 @@ namespace DorleRo
         public ZoneSoundType ZoneSoundType = ZoneSoundType.Default;
     }
 
+    [System.Serializable]
     public class VSDK_InteriorType
     {
         public string TypeName;
